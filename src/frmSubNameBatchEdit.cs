@@ -85,7 +85,7 @@ namespace SubNameBatchEdit {
                     }
                 }
                 if (!isExist) {
-                    lvtmp.Items.Add(new ListViewItem(new[] {tmp.Substring(tmp.LastIndexOf('\\') + 1), tmp}));
+                    lvtmp.Items.Add(new ListViewItem(new[] {tmp.Substring(tmp.LastIndexOf(Path.DirectorySeparatorChar) + 1), tmp}));
                 }
             }
             changeFileCount(lvtmp);
@@ -257,7 +257,7 @@ namespace SubNameBatchEdit {
                     // Rows are paired by position. The subtitle keeps its folder and takes the
                     // movie name up to its last dot, plus the suffix. "D:\s\a.ass" with "Ep01.mkv"
                     // and ".ass" becomes "D:\s\Ep01.ass". A movie name with no dot is used whole.
-                    desfilename = orifilename.Substring(0, orifilename.LastIndexOf('\\') + 1) + desfilename.Substring(0, desfilename.LastIndexOf('.') != -1 ? desfilename.LastIndexOf('.') : desfilename.Length) + suffix;
+                    desfilename = orifilename.Substring(0, orifilename.LastIndexOf(Path.DirectorySeparatorChar) + 1) + desfilename.Substring(0, desfilename.LastIndexOf('.') != -1 ? desfilename.LastIndexOf('.') : desfilename.Length) + suffix;
                     // A subtitle file that no longer exists is skipped without a message.
                     if (File.Exists(orifilename)) {
                         // allReplace is reset to false at the start of each run. While it is
@@ -265,7 +265,7 @@ namespace SubNameBatchEdit {
                         // returns Yes.
                         if (!allReplace) {
                             if (File.Exists(desfilename)) {
-                                frmIsReplace frmIsReplace = new frmIsReplace(desfilename.Substring(desfilename.LastIndexOf('\\') + 1));
+                                frmIsReplace frmIsReplace = new frmIsReplace(desfilename.Substring(desfilename.LastIndexOf(Path.DirectorySeparatorChar) + 1));
                                 frmIsReplace.Owner = this;
                                 if (frmIsReplace.ShowDialog() == DialogResult.Yes) {
                                     rename(orifilename,desfilename);
@@ -290,7 +290,7 @@ namespace SubNameBatchEdit {
         }
 
         private void keyDelete(ListView lvtmp, object sender, KeyEventArgs e) {
-            switch (e.KeyValue) {
+            switch ((int) e.KeyCode) {
                 case (char) Keys.Delete:
                     int selCount = lvtmp.SelectedItems.Count; //获取选择个数
                     for (int i = 0; i < selCount; i++) {
