@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,6 +16,20 @@ namespace SubNameBatchEdit.Tests {
 
         static string[] Paths(string folder, params string[] names) {
             return names.Select(n => Path.Combine(folder, n)).ToArray();
+        }
+
+        /// <summary>Creates the files, each holding its own path, and returns their paths.</summary>
+        static string[] Create(string folder, params string[] names) {
+            string[] paths = Paths(folder, names);
+            foreach (string path in paths) {
+                File.WriteAllText(path, path);
+            }
+            return paths;
+        }
+
+        /// <summary>The name that the file had when Create made it.</summary>
+        static string CameFrom(string folder, string name) {
+            return Path.GetFileName(File.ReadAllText(Path.Combine(folder, name)));
         }
 
         static string[] Files(string folder) {
@@ -175,9 +190,8 @@ namespace SubNameBatchEdit.Tests {
             Run(() => {
                 var form = Open();
                 string subs = TempFolder(), movies = TempFolder();
-                foreach (string path in Paths(subs, "a.ass", "b.ass").Concat(Paths(movies, "Ep01.mkv", "Ep02.mkv"))) {
-                    File.WriteAllText(path, path);
-                }
+                Create(subs, "a.ass", "b.ass");
+                Create(movies, "Ep01.mkv", "Ep02.mkv");
                 Drop(form, "lvSub", Paths(subs, "b.ass", "a.ass"));
                 Drop(form, "lvMov", Paths(movies, "Ep01.mkv", "Ep02.mkv"));
                 Assert.Equal(new[] {"a.ass", "b.ass"}, Names(form, "lvSub"));
@@ -185,7 +199,7 @@ namespace SubNameBatchEdit.Tests {
                 var said = Answering(() => Click(form, "btnBatchEdit"), Answer(DialogResult.Yes), Answer(DialogResult.OK));
                 Assert.Equal(new[] {Confirm, Done(2)}, said);
                 Assert.Equal(new[] {"Ep01.ass", "Ep02.ass"}, Files(subs));
-                Assert.Equal(Path.Combine(subs, "a.ass"), File.ReadAllText(Path.Combine(subs, "Ep01.ass")));
+                Assert.Equal("a.ass", CameFrom(subs, "Ep01.ass"));
                 Assert.Equal(new[] {"Ep01.mkv", "Ep02.mkv"}, Files(movies));
                 Assert.Empty(Names(form, "lvSub"));
                 Assert.Equal("文件数：0", Find<Label>(form, "lblSubFileCount").Text);
@@ -197,9 +211,7 @@ namespace SubNameBatchEdit.Tests {
             Run(() => {
                 var form = Open();
                 string subs = TempFolder();
-                foreach (string path in Paths(subs, "a.srt", "b.srt", "c.srt")) {
-                    File.WriteAllText(path, path);
-                }
+                Create(subs, "a.srt", "b.srt", "c.srt");
                 Drop(form, "lvSub", Paths(subs, "a.srt", "b.srt", "c.srt", "d.srt"));
                 TypeMovies(form, string.Join(Environment.NewLine, "Ep01.x.mkv", "   ", "Ep03", "Ep04.mkv"));
                 Find<TextBox>(form, "tbSubSuffix").Text = ".s:r*t  ";
@@ -213,33 +225,29 @@ namespace SubNameBatchEdit.Tests {
         [Fact]
         public void ExistingTargetsAskFirstAndAllYesReplacesTheRestWithoutAsking() {
             Run(() => {
-                foreach (string answer in new[] {"btnNo", "btnAllYes"}) {
+                Func<string, string> ask = name => "文件\"" + name + "\"已存在,是否替换?";
+                Func<string, Action<Form>[], List<string>> batch = (subs, answers) => {
                     var form = Open();
-                    string subs = TempFolder();
-                    foreach (string path in Paths(subs, "a.ass", "b.ass", "c.ass", "Ep01.ass", "Ep03.ass")) {
-                        File.WriteAllText(path, path);
-                    }
-                    Drop(form, "lvSub", Paths(subs, "a.ass", "b.ass", "c.ass"));
+                    Drop(form, "lvSub", Create(subs, "a.ass", "b.ass", "c.ass"));
+                    Create(subs, "Ep01.ass", "Ep03.ass");
                     TypeMovies(form, string.Join(Environment.NewLine, "Ep01.mkv", "Ep02.mkv", "Ep03.mkv"));
-                    string ask = "文件\"Ep01.ass\"已存在,是否替换?";
+                    return Answering(() => Click(form, "btnBatchEdit"), answers);
+                };
 
-                    if (answer == "btnNo") {
-                        var said = Answering(() => Click(form, "btnBatchEdit"), Answer(DialogResult.Yes), Press("btnNo"),
-                                             Press("btnYes"), Answer(DialogResult.OK));
-                        Assert.Equal(new[] {Confirm, ask, "文件\"Ep03.ass\"已存在,是否替换?", Done(2)}, said);
-                        Assert.Equal(new[] {"Ep01.ass", "Ep02.ass", "Ep03.ass", "a.ass"}, Files(subs));
-                        Assert.Equal(Path.Combine(subs, "a.ass"), File.ReadAllText(Path.Combine(subs, "a.ass")));
-                        Assert.Equal(Path.Combine(subs, "Ep01.ass"), File.ReadAllText(Path.Combine(subs, "Ep01.ass")));
-                    }
-                    else {
-                        var said = Answering(() => Click(form, "btnBatchEdit"), Answer(DialogResult.Yes), Press("btnAllYes"),
-                                             Answer(DialogResult.OK));
-                        Assert.Equal(new[] {Confirm, ask, Done(3)}, said);
-                        Assert.Equal(new[] {"Ep01.ass", "Ep02.ass", "Ep03.ass"}, Files(subs));
-                        Assert.Equal(Path.Combine(subs, "a.ass"), File.ReadAllText(Path.Combine(subs, "Ep01.ass")));
-                    }
-                    Assert.Equal(Path.Combine(subs, "c.ass"), File.ReadAllText(Path.Combine(subs, "Ep03.ass")));
-                }
+                string kept = TempFolder();
+                var said = batch(kept, new[] {Answer(DialogResult.Yes), Press("btnNo"), Press("btnYes"), Answer(DialogResult.OK)});
+                Assert.Equal(new[] {Confirm, ask("Ep01.ass"), ask("Ep03.ass"), Done(2)}, said);
+                Assert.Equal(new[] {"Ep01.ass", "Ep02.ass", "Ep03.ass", "a.ass"}, Files(kept));
+                Assert.Equal("a.ass", CameFrom(kept, "a.ass"));
+                Assert.Equal("Ep01.ass", CameFrom(kept, "Ep01.ass"));
+                Assert.Equal("c.ass", CameFrom(kept, "Ep03.ass"));
+
+                string replaced = TempFolder();
+                said = batch(replaced, new[] {Answer(DialogResult.Yes), Press("btnAllYes"), Answer(DialogResult.OK)});
+                Assert.Equal(new[] {Confirm, ask("Ep01.ass"), Done(3)}, said);
+                Assert.Equal(new[] {"Ep01.ass", "Ep02.ass", "Ep03.ass"}, Files(replaced));
+                Assert.Equal("a.ass", CameFrom(replaced, "Ep01.ass"));
+                Assert.Equal("c.ass", CameFrom(replaced, "Ep03.ass"));
             });
         }
 
@@ -248,9 +256,7 @@ namespace SubNameBatchEdit.Tests {
             Run(() => {
                 var form = Open();
                 string subs = TempFolder();
-                foreach (string path in Paths(subs, "a.ass", "b.ass")) {
-                    File.WriteAllText(path, path);
-                }
+                Create(subs, "a.ass", "b.ass");
                 var said = Answering(() => Click(form, "btnBatchEdit"), Answer(DialogResult.OK));
                 Assert.Equal(new[] {"字幕文件或影片文件个数为0,无法改名!"}, said);
 
