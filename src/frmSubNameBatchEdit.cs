@@ -27,14 +27,13 @@ namespace SubNameBatchEdit {
             ConfFile = Application.UserAppDataPath + "\\SubNameBatchEditConf.ini";
             if (File.Exists(ConfFile)) {
                 try {
-                    var stream = new FileStream(ConfFile, FileMode.Open, FileAccess.Read);
-                    var reader = new BinaryReader(stream);
-                    // The file holds two booleans, sort first and then on-top. This order must
-                    // match writeOptionFile.
-                    isSort = reader.ReadBoolean();
-                    isTop = reader.ReadBoolean();
-                    reader.Close();
-                    stream.Close();
+                    using (var stream = new FileStream(ConfFile, FileMode.Open, FileAccess.Read))
+                    using (var reader = new BinaryReader(stream)) {
+                        // The file holds two booleans, sort first and then on-top. This order must
+                        // match writeOptionFile.
+                        isSort = reader.ReadBoolean();
+                        isTop = reader.ReadBoolean();
+                    }
                 }
                 catch (IOException) {
                     isSort = true;
@@ -328,8 +327,13 @@ namespace SubNameBatchEdit {
             try {
                 if (orifilename != desfilename) {
                     // File.Move throws if the target exists, so any file already there is deleted
-                    // first. File.Delete does nothing when there is no such file.
-                    File.Delete(desfilename);
+                    // first. File.Delete does nothing when there is no such file. A target that
+                    // differs only in letter case is the subtitle itself on a case-insensitive file
+                    // system, and is deleted only when the folder lists it under its own name.
+                    if (!string.Equals(orifilename, desfilename, StringComparison.OrdinalIgnoreCase)
+                        || Array.IndexOf(Directory.GetFiles(Path.GetDirectoryName(desfilename)), desfilename) != -1) {
+                        File.Delete(desfilename);
+                    }
                     File.Move(orifilename, desfilename);
                 }
                 // This is also counted when source and target are the same name, even though
