@@ -289,8 +289,8 @@ namespace SubNameBatchEdit {
         }
 
         private void keyDelete(ListView lvtmp, object sender, KeyEventArgs e) {
-            switch ((int) e.KeyCode) {
-                case (char) Keys.Delete:
+            switch (e.KeyCode) {
+                case Keys.Delete:
                     int selCount = lvtmp.SelectedItems.Count; //获取选择个数
                     for (int i = 0; i < selCount; i++) {
                         // A removed row leaves the selection, so SelectedIndices[0] is always the
@@ -299,7 +299,7 @@ namespace SubNameBatchEdit {
                     }
                     changeFileCount(lvtmp);
                     break;
-                case (char) Keys.A:
+                case Keys.A:
                     if (e.Control) {
                         for (int i = 0; i < lvtmp.Items.Count; i++) {
                             lvtmp.Items[i].Selected = true;
