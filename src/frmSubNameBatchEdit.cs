@@ -116,13 +116,13 @@ namespace SubNameBatchEdit {
             if (count == 0) {
                 return;
             }
-            var selIdices = new object[count];
-            lvtmp.SelectedIndices.CopyTo(selIdices, 0);
+            var selIndices = new int[count];
+            lvtmp.SelectedIndices.CopyTo(selIndices, 0);
             for (int index = 0; index < count; index++) {
                 lvtmp.Items.Insert(index, new ListViewItem(new[] {
-                    lvtmp.Items[(int) selIdices[index]].SubItems[0].Text, lvtmp.Items[(int) selIdices[index]].SubItems[1].Text
+                    lvtmp.Items[selIndices[index]].SubItems[0].Text, lvtmp.Items[selIndices[index]].SubItems[1].Text
                 }));
-                lvtmp.Items.RemoveAt((int) selIdices[index] + 1);
+                lvtmp.Items.RemoveAt(selIndices[index] + 1);
             }
         }
 
@@ -134,15 +134,15 @@ namespace SubNameBatchEdit {
             if (count == 0) {
                 return;
             }
-            var selIdices = new object[count];
-            lvtmp.SelectedIndices.CopyTo(selIdices, 0);
+            var selIndices = new int[count];
+            lvtmp.SelectedIndices.CopyTo(selIndices, 0);
             // If the first selected row is at the top, the whole block stays where it is.
-            if ((int) selIdices[0] != 0) {
+            if (selIndices[0] != 0) {
                 for (int index = 0; index < count; index++) {
-                    lvtmp.Items.Insert((int) selIdices[index] - 1, new ListViewItem(new[] {
-                        lvtmp.Items[(int) selIdices[index]].SubItems[0].Text, lvtmp.Items[(int) selIdices[index]].SubItems[1].Text
+                    lvtmp.Items.Insert(selIndices[index] - 1, new ListViewItem(new[] {
+                        lvtmp.Items[selIndices[index]].SubItems[0].Text, lvtmp.Items[selIndices[index]].SubItems[1].Text
                     }));
-                    lvtmp.Items.RemoveAt((int) selIdices[index] + 1);
+                    lvtmp.Items.RemoveAt(selIndices[index] + 1);
                 }
             }
         }
@@ -157,16 +157,16 @@ namespace SubNameBatchEdit {
             if (count == 0) {
                 return;
             }
-            var selIdices = new object[count];
-            lvtmp.SelectedIndices.CopyTo(selIdices, 0);
+            var selIndices = new int[count];
+            lvtmp.SelectedIndices.CopyTo(selIndices, 0);
             // Nothing moves if the last selected row is already at the bottom.
-            if ((int) selIdices[count - 1] != lvtmp.Items.Count - 1) {
+            if (selIndices[count - 1] != lvtmp.Items.Count - 1) {
                 for (int index = count - 1; index >= 0; index--) {
 
-                    lvtmp.Items.Insert((int) selIdices[index] + 2, new ListViewItem(new[] {
-                        lvtmp.Items[(int) selIdices[index]].SubItems[0].Text, lvtmp.Items[(int) selIdices[index]].SubItems[1].Text
+                    lvtmp.Items.Insert(selIndices[index] + 2, new ListViewItem(new[] {
+                        lvtmp.Items[selIndices[index]].SubItems[0].Text, lvtmp.Items[selIndices[index]].SubItems[1].Text
                     }));
-                    lvtmp.Items.RemoveAt((int) selIdices[index]);
+                    lvtmp.Items.RemoveAt(selIndices[index]);
                 }
             }
         }
@@ -181,13 +181,13 @@ namespace SubNameBatchEdit {
             if (count == 0) {
                 return;
             }
-            var selIdices = new object[count];
-            lvtmp.SelectedIndices.CopyTo(selIdices, 0);
+            var selIndices = new int[count];
+            lvtmp.SelectedIndices.CopyTo(selIndices, 0);
             for (int index = count - 1; index >= 0; index--) {
                 lvtmp.Items.Insert(lvtmp.Items.Count - (count - index - 1), new ListViewItem(new[] {
-                    lvtmp.Items[(int) selIdices[index]].SubItems[0].Text, lvtmp.Items[(int) selIdices[index]].SubItems[1].Text
+                    lvtmp.Items[selIndices[index]].SubItems[0].Text, lvtmp.Items[selIndices[index]].SubItems[1].Text
                 }));
-                lvtmp.Items.RemoveAt((int) selIdices[index]);
+                lvtmp.Items.RemoveAt(selIndices[index]);
             }
         }
 
@@ -196,12 +196,12 @@ namespace SubNameBatchEdit {
             if (count == 0) {
                 return;
             }
-            var selIdices = new object[count];
-            lvtmp.SelectedIndices.CopyTo(selIdices, 0);
+            var selIndices = new int[count];
+            lvtmp.SelectedIndices.CopyTo(selIndices, 0);
             // Rows are removed from the highest index down so that the lower indices still point
             // at the right rows.
             for (int index = count - 1; index >= 0; index--) {
-                lvtmp.Items.RemoveAt((int) selIdices[index]);
+                lvtmp.Items.RemoveAt(selIndices[index]);
             }
             changeFileCount(lvtmp);
         }
