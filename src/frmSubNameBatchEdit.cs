@@ -71,28 +71,25 @@ namespace SubNameBatchEdit {
             if (isSort) {
                 Array.Sort(paths);
             }
-            string tmp;
             foreach (string filePath in paths) {
-                tmp = filePath;
                 bool isExist = false;
                 for (int i = 0; i < lvtmp.Items.Count; i++) {
                     // A path already in the list is skipped. The check is exact and
                     // case-sensitive, and it also catches repeats within the same batch.
-                    if (tmp == lvtmp.Items[i].SubItems[1].Text) {
+                    if (filePath == lvtmp.Items[i].SubItems[1].Text) {
                         isExist = true;
                         break;
                     }
                 }
                 if (!isExist) {
-                    lvtmp.Items.Add(new ListViewItem(new[] {tmp.Substring(tmp.LastIndexOf(Path.DirectorySeparatorChar) + 1), tmp}));
+                    lvtmp.Items.Add(new ListViewItem(new[] {filePath.Substring(filePath.LastIndexOf(Path.DirectorySeparatorChar) + 1), filePath}));
                 }
             }
             changeFileCount(lvtmp);
         }
 
         private void listView_DragDrop(ListView lvtmp, object sender, DragEventArgs e) {
-            var files = (Array) e.Data.GetData(DataFormats.FileDrop);
-            listView_AddFiles(files, lvtmp);
+            listView_AddFiles((Array) e.Data.GetData(DataFormats.FileDrop), lvtmp);
         }
 
         private void listView_DragEnter(object sender, DragEventArgs e) {
@@ -213,8 +210,7 @@ namespace SubNameBatchEdit {
 
         private void btnBrowse_Click(ListView lvtmp, object sender, EventArgs e) {
             if (ofdFileNames.ShowDialog() == DialogResult.OK) {
-                Array files = ofdFileNames.FileNames;
-                listView_AddFiles(files, lvtmp);
+                listView_AddFiles(ofdFileNames.FileNames, lvtmp);
             }
         }
 
