@@ -347,17 +347,16 @@ namespace SubNameBatchEdit {
         /// Strips the characters Windows forbids in file names, so "a:b" becomes "ab".
         /// </summary>
         private string replaceStr(string str) {
-            string tmpstr = str;
-            tmpstr = tmpstr.Replace("\\", "");
-            tmpstr = tmpstr.Replace("/", "");
-            tmpstr = tmpstr.Replace(":", "");
-            tmpstr = tmpstr.Replace("*", "");
-            tmpstr = tmpstr.Replace("?", "");
-            tmpstr = tmpstr.Replace("\"", "");
-            tmpstr = tmpstr.Replace("<", "");
-            tmpstr = tmpstr.Replace(">", "");
-            tmpstr = tmpstr.Replace("|", "");
-            return tmpstr;
+            str = str.Replace("\\", "");
+            str = str.Replace("/", "");
+            str = str.Replace(":", "");
+            str = str.Replace("*", "");
+            str = str.Replace("?", "");
+            str = str.Replace("\"", "");
+            str = str.Replace("<", "");
+            str = str.Replace(">", "");
+            str = str.Replace("|", "");
+            return str;
         }
 
         private void btnSubTop_Click(object sender, EventArgs e) {
